@@ -233,6 +233,17 @@ namespace NationalInstruments.CVI.Interop {
 				}
 			}
 		}
+		event ApplicationEvents_DebugContinueEventHandler ApplicationEvents_Event.DebugContinue
+		{
+			add
+			{
+				add_DebugContinue(value);
+			}
+			remove
+			{
+				remove_DebugContinue(value);
+			}
+		}
 		#endregion
 
 		#region ApplicationEvents_Event::DebugSuspend (event)
@@ -283,6 +294,17 @@ namespace NationalInstruments.CVI.Interop {
 				}
 			}
 		}
+		event ApplicationEvents_DebugSuspendEventHandler ApplicationEvents_Event.DebugSuspend
+		{
+			add
+			{
+				add_DebugSuspend(value);
+			}
+			remove
+			{
+				remove_DebugSuspend(value);
+			}
+		}
 		#endregion
 
 		#region ApplicationEvents_Event::DebugEnd (event)
@@ -331,6 +353,17 @@ namespace NationalInstruments.CVI.Interop {
 				}
 			}
 		}
+		event ApplicationEvents_DebugEndEventHandler ApplicationEvents_Event.DebugEnd
+		{
+			add
+			{
+				add_DebugEnd(value);
+			}
+			remove
+			{
+				remove_DebugEnd(value);
+			}
+		}
 		#endregion
 
 		#region ApplicationEvents_Event::DebugBegin (event)
@@ -377,6 +410,17 @@ namespace NationalInstruments.CVI.Interop {
 						break;
 					}
 				}
+			}
+		}
+		event ApplicationEvents_DebugBeginEventHandler ApplicationEvents_Event.DebugBegin
+		{
+			add
+			{
+				add_DebugBegin(value);
+			}
+			remove
+			{
+				remove_DebugBegin(value);
 			}
 		}
 		#endregion
@@ -428,6 +472,17 @@ namespace NationalInstruments.CVI.Interop {
 				}
 			}
 		}
+		event ApplicationEvents_ActiveProjectChangeEventHandler ApplicationEvents_Event.ActiveProjectChange
+		{
+			add
+			{
+				add_ActiveProjectChange(value);
+			}
+			remove
+			{
+				remove_ActiveProjectChange(value);
+			}
+		}
 		#endregion
 
 		#region ApplicationEvents_Event::Exit (event)
@@ -474,6 +529,17 @@ namespace NationalInstruments.CVI.Interop {
 						break;
 					}
 				}
+			}
+		}
+		event ApplicationEvents_ExitEventHandler ApplicationEvents_Event.Exit
+		{
+			add
+			{
+				add_Exit(value);
+			}
+			remove
+			{
+				remove_Exit(value);
 			}
 		}
 		#endregion
@@ -525,6 +591,17 @@ namespace NationalInstruments.CVI.Interop {
 				}
 			}
 		}
+		event ApplicationEvents_WorkspaceLoadEventHandler ApplicationEvents_Event.WorkspaceLoad
+		{
+			add
+			{
+				add_WorkspaceLoad(value);
+			}
+			remove
+			{
+				remove_WorkspaceLoad(value);
+			}
+		}
 		#endregion
 
 		#region ApplicationEvents_Event::BuildEnd (event)
@@ -571,6 +648,17 @@ namespace NationalInstruments.CVI.Interop {
 						break;
 					}
 				}
+			}
+		}
+		event ApplicationEvents_BuildEndEventHandler ApplicationEvents_Event.BuildEnd
+		{
+			add
+			{
+				add_BuildEnd(value);
+			}
+			remove
+			{
+				remove_BuildEnd(value);
 			}
 		}
 		#endregion
@@ -620,6 +708,17 @@ namespace NationalInstruments.CVI.Interop {
 						break;
 					}
 				}
+			}
+		}
+		event ApplicationEvents_BuildBeginEventHandler ApplicationEvents_Event.BuildBegin
+		{
+			add
+			{
+				add_BuildBegin(value);
+			}
+			remove
+			{
+				remove_BuildBegin(value);
 			}
 		}
 		#endregion

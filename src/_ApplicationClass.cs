@@ -437,5 +437,16 @@ namespace NationalInstruments.CVI.Interop
     public virtual extern int CreateDllImportLibrary([In, MarshalAs(UnmanagedType.BStr)] string headerFilePath, [In, MarshalAs(UnmanagedType.BStr)] string dllPath, [In] int forAllCompilers, [In] int useIVIdir, [In] int useVXIdir);
     [DispId(0x9c), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig, MethodCodeType=MethodCodeType.Runtime)]
     public virtual extern int GenerateFunctionTreeFromHeaderFile([In, MarshalAs(UnmanagedType.BStr)] string instrName, [MarshalAs(UnmanagedType.BStr), In] string fnPrefix, [MarshalAs(UnmanagedType.BStr), In] string fnQualifier, [MarshalAs(UnmanagedType.BStr), In] string inputHeaderPath, [MarshalAs(UnmanagedType.BStr), In] string functionTreePath, [In, MarshalAs(UnmanagedType.BStr)] string cleanedUpHeaderPath);
+
+    // Events
+    public virtual extern event ApplicationEvents_BuildBeginEventHandler BuildBegin;
+    public virtual extern event ApplicationEvents_BuildEndEventHandler BuildEnd;
+    public virtual extern event ApplicationEvents_WorkspaceLoadEventHandler WorkspaceLoad;
+    public virtual extern event ApplicationEvents_ExitEventHandler Exit;
+    public virtual extern event ApplicationEvents_ActiveProjectChangeEventHandler ActiveProjectChange;
+    public virtual extern event ApplicationEvents_DebugBeginEventHandler DebugBegin;
+    public virtual extern event ApplicationEvents_DebugEndEventHandler DebugEnd;
+    public virtual extern event ApplicationEvents_DebugSuspendEventHandler DebugSuspend;
+    public virtual extern event ApplicationEvents_DebugContinueEventHandler DebugContinue;
   }
 }
