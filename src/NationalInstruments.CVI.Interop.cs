@@ -733,6 +733,32 @@ namespace NationalInstruments.CVI.Interop {
 			m_ConnectionPointContainer = (UCOMIConnectionPointContainer)pConnectionPointContainer;
 		}
 
+		/// <summary>
+		/// Destructor.
+		/// </summary>
+		~ApplicationEvents_EventProvider()
+		{
+			try
+			{
+				lock(this)
+				{
+					if (this.m_ConnectionPoint != null)
+					{
+						int tempCount = this.m_aEventSinkHelpers.Count;
+						for (int i = 0; i < tempCount; i++)
+						{
+							ApplicationEvents_SinkHelper tempSinkHelper = (ApplicationEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+							this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
+						}
+						Marshal.ReleaseComObject(this.m_ConnectionPoint);
+					}
+				}
+			}
+			catch (Exception)
+			{
+			}
+		}
+
 
 		#endregion
 
@@ -740,8 +766,8 @@ namespace NationalInstruments.CVI.Interop {
 		
 		public void Dispose()
 		{
-			// Calls Object.Finalize through reflection, then suppresses finalization; sinks still
-			// registered are not unadvised here.
+			// Calls the destructor through reflection, so the sinks still registered are unadvised
+			// and the connection point is released, then suppresses finalization.
 			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			System.GC.SuppressFinalize(this);
 		}

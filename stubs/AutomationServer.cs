@@ -74,6 +74,18 @@ namespace Stubs
 			return m_EventProvider;
 		}
 
+		/// <summary>
+		/// What the runtime does when a COM object is released: disposes the event provider that it
+		/// created, when there is one, and forgets it, so that a later event call creates a new one.
+		/// </summary>
+		public void Release()
+		{
+			IDisposable provider = (IDisposable)m_EventProvider;
+			m_EventProvider = null;
+			if (provider != null)
+				provider.Dispose();
+		}
+
 		private int Answer(string name, object[] args)
 		{
 			switch (name)

@@ -92,6 +92,25 @@ namespace NationalInstruments.CVI.Interop.Tests
 		}
 
 		[Fact]
+		public void ReleasingTheServerDetachesEveryHandler()
+		{
+			AutomationServer server = new AutomationServer();
+			_Application app = server.Application;
+			var raised = new List<string>();
+			app.BuildBegin += (project, configuration) => raised.Add("BuildBegin");
+			app.BuildEnd += OnBuildEnd;
+			app.BuildEnd += OnBuildEnd;
+			app.DebugBegin += fileName => raised.Add("DebugBegin");
+
+			server.Release();
+			app.BuildProject();
+			app.RunProject();
+
+			Assert.Empty(raised);
+			Assert.Equal(0, m_Builds);
+		}
+
+		[Fact]
 		public void RemovingBeforeAnyHandlerWasAddedThrows()
 		{
 			Assert.Throws<NullReferenceException>(() => m_App.BuildEnd -= OnBuildEnd);
