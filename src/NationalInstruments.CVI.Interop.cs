@@ -200,9 +200,9 @@ namespace NationalInstruments.CVI.Interop {
 		{
 			lock(this)
 			{
-				// Calling this before any add, or after the last handler was removed, throws
-				// because the sink list is null then.
-				int tempCount = this.m_aEventSinkHelpers.Count;
+				// Before any add, or after the last handler was removed, the sink list is null, so
+				// there is nothing to remove and the call does nothing.
+				int tempCount = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < tempCount; i++)
 				{
 					ApplicationEvents_SinkHelper tempSinkHelper = (ApplicationEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -216,7 +216,7 @@ namespace NationalInstruments.CVI.Interop {
 						this.m_aEventSinkHelpers.RemoveAt(i);
 						this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
 						// tempCount was taken before RemoveAt, so 1 means the list is now empty;
-						// with two sinks left it is 2 and the connection stays open.
+						// with two sinks before it, it is 2, one stays and the connection stays open.
 						if (tempCount == 1)
 						{
 							// With no sinks left, the connection point is released and nulled so
@@ -273,7 +273,7 @@ namespace NationalInstruments.CVI.Interop {
 			{
 				// Same removal steps as remove_DebugContinue, matching on the DebugSuspend
 				// delegate.
-				int tempCount = this.m_aEventSinkHelpers.Count;
+				int tempCount = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < tempCount; i++)
 				{
 					ApplicationEvents_SinkHelper tempSinkHelper = (ApplicationEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -333,7 +333,7 @@ namespace NationalInstruments.CVI.Interop {
 			lock(this)
 			{
 				// Same removal steps as remove_DebugContinue, matching on the DebugEnd delegate.
-				int tempCount = this.m_aEventSinkHelpers.Count;
+				int tempCount = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < tempCount; i++)
 				{
 					ApplicationEvents_SinkHelper tempSinkHelper = (ApplicationEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -392,7 +392,7 @@ namespace NationalInstruments.CVI.Interop {
 			lock(this)
 			{
 				// Same removal steps as remove_DebugContinue, matching on the DebugBegin delegate.
-				int tempCount = this.m_aEventSinkHelpers.Count;
+				int tempCount = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < tempCount; i++)
 				{
 					ApplicationEvents_SinkHelper tempSinkHelper = (ApplicationEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -452,7 +452,7 @@ namespace NationalInstruments.CVI.Interop {
 			{
 				// Same removal steps as remove_DebugContinue, matching on the ActiveProjectChange
 				// delegate.
-				int tempCount = this.m_aEventSinkHelpers.Count;
+				int tempCount = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < tempCount; i++)
 				{
 					ApplicationEvents_SinkHelper tempSinkHelper = (ApplicationEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -511,7 +511,7 @@ namespace NationalInstruments.CVI.Interop {
 			lock(this)
 			{
 				// Same removal steps as remove_DebugContinue, matching on the Exit delegate.
-				int tempCount = this.m_aEventSinkHelpers.Count;
+				int tempCount = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < tempCount; i++)
 				{
 					ApplicationEvents_SinkHelper tempSinkHelper = (ApplicationEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -571,7 +571,7 @@ namespace NationalInstruments.CVI.Interop {
 			{
 				// Same removal steps as remove_DebugContinue, matching on the WorkspaceLoad
 				// delegate.
-				int tempCount = this.m_aEventSinkHelpers.Count;
+				int tempCount = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < tempCount; i++)
 				{
 					ApplicationEvents_SinkHelper tempSinkHelper = (ApplicationEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -630,7 +630,7 @@ namespace NationalInstruments.CVI.Interop {
 			lock(this)
 			{
 				// Same removal steps as remove_DebugContinue, matching on the BuildEnd delegate.
-				int tempCount = this.m_aEventSinkHelpers.Count;
+				int tempCount = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < tempCount; i++)
 				{
 					ApplicationEvents_SinkHelper tempSinkHelper = (ApplicationEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -689,7 +689,7 @@ namespace NationalInstruments.CVI.Interop {
 			lock(this)
 			{
 				// Same removal steps as remove_DebugContinue, matching on the BuildBegin delegate.
-				int tempCount = this.m_aEventSinkHelpers.Count;
+				int tempCount = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < tempCount; i++)
 				{
 					ApplicationEvents_SinkHelper tempSinkHelper = (ApplicationEvents_SinkHelper)this.m_aEventSinkHelpers[i];

@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using NationalInstruments.CVI.Interop;
 using Stubs;
@@ -111,9 +110,12 @@ namespace NationalInstruments.CVI.Interop.Tests
 		}
 
 		[Fact]
-		public void RemovingBeforeAnyHandlerWasAddedThrows()
+		public void RemovingBeforeAnyHandlerWasAddedChangesNothing()
 		{
-			Assert.Throws<NullReferenceException>(() => m_App.BuildEnd -= OnBuildEnd);
+			m_App.BuildEnd -= OnBuildEnd;
+			m_App.BuildEnd += OnBuildEnd;
+			m_App.BuildProject();
+			Assert.Equal(1, m_Builds);
 		}
 	}
 }
