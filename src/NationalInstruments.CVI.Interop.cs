@@ -158,8 +158,8 @@ namespace NationalInstruments.CVI.Interop {
 			UCOMIConnectionPoint tempConnectionPoint = null;
 			// This GUID identifies the event interface whose connection point is looked up;
 			// FindConnectionPoint fails if the container does not expose it.
-			Guid CLSID_ApplicationEvents = new Guid("{95233A7B-F243-4709-A97A-FD4D8FB374CC}");
-			this.m_ConnectionPointContainer.FindConnectionPoint(ref CLSID_ApplicationEvents, out tempConnectionPoint);
+			Guid IID_ApplicationEvents = typeof(ApplicationEvents).GUID;
+			this.m_ConnectionPointContainer.FindConnectionPoint(ref IID_ApplicationEvents, out tempConnectionPoint);
 			this.m_ConnectionPoint = (UCOMIConnectionPoint)tempConnectionPoint;
 
 			// A fresh list is created each time Init runs, so sinks from an earlier connection are
