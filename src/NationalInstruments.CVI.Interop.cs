@@ -155,12 +155,10 @@ namespace NationalInstruments.CVI.Interop {
 		private void Init()
 		{
 			//next few lines connect us to the connection point using standard COM interop
-			UCOMIConnectionPoint tempConnectionPoint = null;
 			// This GUID identifies the event interface whose connection point is looked up;
 			// FindConnectionPoint fails if the container does not expose it.
 			Guid IID_ApplicationEvents = typeof(ApplicationEvents).GUID;
-			this.m_ConnectionPointContainer.FindConnectionPoint(ref IID_ApplicationEvents, out tempConnectionPoint);
-			this.m_ConnectionPoint = (UCOMIConnectionPoint)tempConnectionPoint;
+			this.m_ConnectionPointContainer.FindConnectionPoint(ref IID_ApplicationEvents, out this.m_ConnectionPoint);
 
 			// A fresh list is created each time Init runs, so sinks from an earlier connection are
 			// never carried over.
@@ -179,11 +177,9 @@ namespace NationalInstruments.CVI.Interop {
 				if (this.m_ConnectionPoint == null)
 					Init();
 				ApplicationEvents_SinkHelper tempSinkHelper = new ApplicationEvents_SinkHelper();
-				int tempInt = 0;
 				// Advise runs before the delegate is stored, so if it throws, nothing is added to
 				// the list and no cookie is kept.
-				this.m_ConnectionPoint.Advise(tempSinkHelper, out tempInt);
-				tempSinkHelper.m_dwCookie = tempInt;
+				this.m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
 				tempSinkHelper.m_DebugContinueDelegate = handler;
 				// The list is the only record of the cookie; a sink not kept here could never be
 				// unadvised.
@@ -254,9 +250,7 @@ namespace NationalInstruments.CVI.Interop {
 				if (this.m_ConnectionPoint == null)
 					Init();
 				ApplicationEvents_SinkHelper tempSinkHelper = new ApplicationEvents_SinkHelper();
-				int tempInt = 0;
-				this.m_ConnectionPoint.Advise(tempSinkHelper, out tempInt);
-				tempSinkHelper.m_dwCookie = tempInt;
+				this.m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
 				tempSinkHelper.m_DebugSuspendDelegate = handler;
 				this.m_aEventSinkHelpers.Add(tempSinkHelper);
 			}
@@ -315,9 +309,7 @@ namespace NationalInstruments.CVI.Interop {
 				if (this.m_ConnectionPoint == null)
 					Init();
 				ApplicationEvents_SinkHelper tempSinkHelper = new ApplicationEvents_SinkHelper();
-				int tempInt = 0;
-				this.m_ConnectionPoint.Advise(tempSinkHelper, out tempInt);
-				tempSinkHelper.m_dwCookie = tempInt;
+				this.m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
 				tempSinkHelper.m_DebugEndDelegate = handler;
 				this.m_aEventSinkHelpers.Add(tempSinkHelper);
 			}
@@ -374,9 +366,7 @@ namespace NationalInstruments.CVI.Interop {
 				if (this.m_ConnectionPoint == null)
 					Init();
 				ApplicationEvents_SinkHelper tempSinkHelper = new ApplicationEvents_SinkHelper();
-				int tempInt = 0;
-				this.m_ConnectionPoint.Advise(tempSinkHelper, out tempInt);
-				tempSinkHelper.m_dwCookie = tempInt;
+				this.m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
 				tempSinkHelper.m_DebugBeginDelegate = handler;
 				this.m_aEventSinkHelpers.Add(tempSinkHelper);
 			}
@@ -433,9 +423,7 @@ namespace NationalInstruments.CVI.Interop {
 				if (this.m_ConnectionPoint == null)
 					Init();
 				ApplicationEvents_SinkHelper tempSinkHelper = new ApplicationEvents_SinkHelper();
-				int tempInt = 0;
-				this.m_ConnectionPoint.Advise(tempSinkHelper, out tempInt);
-				tempSinkHelper.m_dwCookie = tempInt;
+				this.m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
 				tempSinkHelper.m_ActiveProjectChangeDelegate = handler;
 				this.m_aEventSinkHelpers.Add(tempSinkHelper);
 			}
@@ -493,9 +481,7 @@ namespace NationalInstruments.CVI.Interop {
 				if (this.m_ConnectionPoint == null)
 					Init();
 				ApplicationEvents_SinkHelper tempSinkHelper = new ApplicationEvents_SinkHelper();
-				int tempInt = 0;
-				this.m_ConnectionPoint.Advise(tempSinkHelper, out tempInt);
-				tempSinkHelper.m_dwCookie = tempInt;
+				this.m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
 				tempSinkHelper.m_ExitDelegate = handler;
 				this.m_aEventSinkHelpers.Add(tempSinkHelper);
 			}
@@ -552,9 +538,7 @@ namespace NationalInstruments.CVI.Interop {
 				if (this.m_ConnectionPoint == null)
 					Init();
 				ApplicationEvents_SinkHelper tempSinkHelper = new ApplicationEvents_SinkHelper();
-				int tempInt = 0;
-				this.m_ConnectionPoint.Advise(tempSinkHelper, out tempInt);
-				tempSinkHelper.m_dwCookie = tempInt;
+				this.m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
 				tempSinkHelper.m_WorkspaceLoadDelegate = handler;
 				this.m_aEventSinkHelpers.Add(tempSinkHelper);
 			}
@@ -612,9 +596,7 @@ namespace NationalInstruments.CVI.Interop {
 				if (this.m_ConnectionPoint == null)
 					Init();
 				ApplicationEvents_SinkHelper tempSinkHelper = new ApplicationEvents_SinkHelper();
-				int tempInt = 0;
-				this.m_ConnectionPoint.Advise(tempSinkHelper, out tempInt);
-				tempSinkHelper.m_dwCookie = tempInt;
+				this.m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
 				tempSinkHelper.m_BuildEndDelegate = handler;
 				this.m_aEventSinkHelpers.Add(tempSinkHelper);
 			}
@@ -671,9 +653,7 @@ namespace NationalInstruments.CVI.Interop {
 				if (this.m_ConnectionPoint == null)
 					Init();
 				ApplicationEvents_SinkHelper tempSinkHelper = new ApplicationEvents_SinkHelper();
-				int tempInt = 0;
-				this.m_ConnectionPoint.Advise(tempSinkHelper, out tempInt);
-				tempSinkHelper.m_dwCookie = tempInt;
+				this.m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
 				tempSinkHelper.m_BuildBeginDelegate = handler;
 				this.m_aEventSinkHelpers.Add(tempSinkHelper);
 			}
