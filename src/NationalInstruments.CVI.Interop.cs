@@ -205,7 +205,7 @@ namespace NationalInstruments.CVI.Interop {
 					// Sinks added for other events hold null here, which is why the null check
 					// comes before Equals.
 					if ((tempSinkHelper.m_DebugContinueDelegate != null) &&
-						(tempSinkHelper.m_DebugContinueDelegate.Equals(handler) == true))
+						(tempSinkHelper.m_DebugContinueDelegate.Equals(handler)))
 					{
 						// The sink leaves the list before Unadvise, so if Unadvise throws, the
 						// sink is already gone from the list.
@@ -272,7 +272,7 @@ namespace NationalInstruments.CVI.Interop {
 				{
 					ApplicationEvents_SinkHelper tempSinkHelper = (ApplicationEvents_SinkHelper)this.m_aEventSinkHelpers[i];
 					if ((tempSinkHelper.m_DebugSuspendDelegate != null) &&
-						(tempSinkHelper.m_DebugSuspendDelegate.Equals(handler) == true))
+						(tempSinkHelper.m_DebugSuspendDelegate.Equals(handler)))
 					{
 						this.m_aEventSinkHelpers.RemoveAt(i);
 						this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -330,7 +330,7 @@ namespace NationalInstruments.CVI.Interop {
 				{
 					ApplicationEvents_SinkHelper tempSinkHelper = (ApplicationEvents_SinkHelper)this.m_aEventSinkHelpers[i];
 					if ((tempSinkHelper.m_DebugEndDelegate != null) &&
-						(tempSinkHelper.m_DebugEndDelegate.Equals(handler) == true))
+						(tempSinkHelper.m_DebugEndDelegate.Equals(handler)))
 					{
 						this.m_aEventSinkHelpers.RemoveAt(i);
 						this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -387,7 +387,7 @@ namespace NationalInstruments.CVI.Interop {
 				{
 					ApplicationEvents_SinkHelper tempSinkHelper = (ApplicationEvents_SinkHelper)this.m_aEventSinkHelpers[i];
 					if ((tempSinkHelper.m_DebugBeginDelegate != null) &&
-						(tempSinkHelper.m_DebugBeginDelegate.Equals(handler) == true))
+						(tempSinkHelper.m_DebugBeginDelegate.Equals(handler)))
 					{
 						this.m_aEventSinkHelpers.RemoveAt(i);
 						this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -445,7 +445,7 @@ namespace NationalInstruments.CVI.Interop {
 				{
 					ApplicationEvents_SinkHelper tempSinkHelper = (ApplicationEvents_SinkHelper)this.m_aEventSinkHelpers[i];
 					if ((tempSinkHelper.m_ActiveProjectChangeDelegate != null) &&
-						(tempSinkHelper.m_ActiveProjectChangeDelegate.Equals(handler) == true))
+						(tempSinkHelper.m_ActiveProjectChangeDelegate.Equals(handler)))
 					{
 						this.m_aEventSinkHelpers.RemoveAt(i);
 						this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -502,7 +502,7 @@ namespace NationalInstruments.CVI.Interop {
 				{
 					ApplicationEvents_SinkHelper tempSinkHelper = (ApplicationEvents_SinkHelper)this.m_aEventSinkHelpers[i];
 					if ((tempSinkHelper.m_ExitDelegate != null) &&
-						(tempSinkHelper.m_ExitDelegate.Equals(handler) == true))
+						(tempSinkHelper.m_ExitDelegate.Equals(handler)))
 					{
 						this.m_aEventSinkHelpers.RemoveAt(i);
 						this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -560,7 +560,7 @@ namespace NationalInstruments.CVI.Interop {
 				{
 					ApplicationEvents_SinkHelper tempSinkHelper = (ApplicationEvents_SinkHelper)this.m_aEventSinkHelpers[i];
 					if ((tempSinkHelper.m_WorkspaceLoadDelegate != null) &&
-						(tempSinkHelper.m_WorkspaceLoadDelegate.Equals(handler) == true))
+						(tempSinkHelper.m_WorkspaceLoadDelegate.Equals(handler)))
 					{
 						this.m_aEventSinkHelpers.RemoveAt(i);
 						this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -617,7 +617,7 @@ namespace NationalInstruments.CVI.Interop {
 				{
 					ApplicationEvents_SinkHelper tempSinkHelper = (ApplicationEvents_SinkHelper)this.m_aEventSinkHelpers[i];
 					if ((tempSinkHelper.m_BuildEndDelegate != null) &&
-						(tempSinkHelper.m_BuildEndDelegate.Equals(handler) == true))
+						(tempSinkHelper.m_BuildEndDelegate.Equals(handler)))
 					{
 						this.m_aEventSinkHelpers.RemoveAt(i);
 						this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -674,7 +674,7 @@ namespace NationalInstruments.CVI.Interop {
 				{
 					ApplicationEvents_SinkHelper tempSinkHelper = (ApplicationEvents_SinkHelper)this.m_aEventSinkHelpers[i];
 					if ((tempSinkHelper.m_BuildBeginDelegate != null) &&
-						(tempSinkHelper.m_BuildBeginDelegate.Equals(handler) == true))
+						(tempSinkHelper.m_BuildBeginDelegate.Equals(handler)))
 					{
 						this.m_aEventSinkHelpers.RemoveAt(i);
 						this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
